@@ -435,6 +435,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         /// </summary>
         private ILocalizeDictionary _localizeDictionary = null;
 
+        /// <summary>
+        /// メンテナンス設定アクセサー(プラグインの初期化時に設定される)
+        /// </summary>
+        private ISettingMaintenanceAccessor SettingMaintenanceAccessor { get { return Platform.SettingMaintenanceAccessor; } }
+
         #endregion private variable
 
         #region construction

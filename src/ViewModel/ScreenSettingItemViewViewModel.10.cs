@@ -455,7 +455,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         {
                             // A new entry is always given Order 1, whatever order the other UI
                             // types in the panel already use.
-                            controlPanelInfo.UiTypeList.Add(new Platform.Domains.Settings.ImageAcquisitionDomain.ControlPanelUiTypeInfo
+                            controlPanelInfo.UiTypeList.Add(new Dradevio.Platform.Domains.Settings.ImageAcquisitionDomain.ControlPanelUiTypeInfo
                             {
                                 DomainExtenderName = "OrderListDomainExtender",
                                 Order = 1

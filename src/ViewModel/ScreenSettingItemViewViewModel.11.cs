@@ -880,12 +880,6 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 			}
 		}
 
-		#region PropertyChangedEventHandler Members
-
-		public event PropertyChangedEventHandler PropertyChanged;
-
-		#endregion // PropertyChangedEventHandler Members
-
 		/// <summary>
 		/// Verifies the property name.
 		/// </summary>

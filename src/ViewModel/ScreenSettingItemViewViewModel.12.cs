@@ -74,7 +74,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                     _screenSettingModel.LstValidationErrorCheck.Remove(property);
                     // Without a licence count above zero, only a favourites tab value of 0 is
                     // accepted.
-                    var oneClickLicence = UserManageAccessor.GetAuthorityLicenceCount("DETAIL_KEY_L");
+                    var oneClickLicence = Platform.UserManageAccessor.GetAuthorityLicenceCount("DETAIL_KEY_L");
                     if (oneClickLicence <= 0)
                     {
                         if (this.Favouritetab != 0)

@@ -23,9 +23,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 // 未露出：未露出OFF、IAアイコンクリック
                 var commandSort1 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.ACQUISITION_IMAGE_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.NOTSTARTED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Single_Touch)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort1 != null)
                 {
@@ -40,9 +40,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 未露出：未露出OFF、IAアイコンダブルクリック
                 var commandSort2 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.ACQUISITION_IMAGE_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.NOTSTARTED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Double_Click)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort2 != null)
                 {
@@ -55,9 +55,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 露出済：露出ON、IAアイコンクリック
                 var commandSort3 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.ACQUISITION_IMAGE_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.EXPOSED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Single_Touch)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort3 != null)
                 {
@@ -70,9 +70,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 露出済：露出ON、IAアイコンダブルクリック
                 var commandSort4 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.ACQUISITION_IMAGE_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.EXPOSED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Double_Click)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort4 != null)
                 {
@@ -85,9 +85,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 未露出：未露出OFF、電球アイコンクリック
                 var commandSort5 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.EXPOSURE_CONDITION_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.NOTSTARTED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Single_Touch)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort5 != null)
                 {
@@ -100,9 +100,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 未露出：未露出OFF、電球アイコンダブルクリック
                 var commandSort6 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.EXPOSURE_CONDITION_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.NOTSTARTED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Double_Click)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort6 != null)
                 {
@@ -115,9 +115,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 露出済：露出ON、電球アイコンクリック
                 var commandSort7 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.EXPOSURE_CONDITION_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.EXPOSED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Single_Touch)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort7 != null)
                 {
@@ -130,9 +130,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // 露出済：露出ON、電球アイコンダブルクリック
                 var commandSort8 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.EXPOSURE_CONDITION_AREA
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.EXPOSED
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.Double_Click)
+                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
+                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
+                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort8 != null)
                 {

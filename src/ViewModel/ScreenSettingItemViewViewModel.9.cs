@@ -148,7 +148,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 // Every existing unexposed single-touch image-area entry is cleared first, for
                 // both device types. Without this, each assignment would stack more entries.
-                _commandSortInfoList.SortList.RemoveAll(c => c.SelectArea == SelectArea.ImageArea && c.ImageAcquisitionState == ImageAcquisitionState.Unexposed && c.TouchMode == TouchMode.SingleTouch);
+                _commandSortInfoList.SortList.RemoveAll(c => c.SelectArea == SelectArea.Image && c.ImageAcquisitionState == ImageAcquisitionState.UnexposedState && c.TouchMode == TouchMode.SingleTouch);
                 // The number is stored even for NoSetting, so the getter reports NoSetting while
                 // the list holds no entry for this slot.
                 _unexposed_ImageArea_SingleTouch = value;
@@ -160,7 +160,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                     // value 3 becomes "3" and then (CommandType)3. SortCommandType and CommandType
                     // must keep matching numeric values. A number with no CommandType member still
                     // parses, without an error.
-                    CommandSortInfo addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.ImageArea, ImageAcquisitionState = ImageAcquisitionState.Unexposed, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()), DeviceType = SelectDeviceType.NORMAL };
+                    CommandSortInfo addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.Image, ImageAcquisitionState = ImageAcquisitionState.UnexposedState, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()), DeviceType = SelectDeviceType.Default };
 
                     // Only ImageAdjustment carries a domain name. Other commands leave DomainName
                     // unset.
@@ -170,11 +170,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                     }
                     _commandSortInfoList.SortList.Add(addSortCommandInfo);
 
-                    // A second, identical entry is added for the MPL device type, so NORMAL and
-                    // MPL devices always receive the same command from this setting.
-                    addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.ImageArea, ImageAcquisitionState = ImageAcquisitionState.Unexposed, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()), DeviceType = SelectDeviceType.MPL };
+                    // A second, identical entry is added for the Tablet device type, so Default and
+                    // Tablet devices always receive the same command from this setting.
+                    addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.Image, ImageAcquisitionState = ImageAcquisitionState.UnexposedState, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()), DeviceType = SelectDeviceType.Tablet };
 
-                    // Keep this ImageAdjustment branch in step with the NORMAL entry above so both
+                    // Keep this ImageAdjustment branch in step with the Default entry above so both
                     // device types resolve the same domain.
                     if (value == (int)SortCommandType.ImageAdjustment)
                     {

@@ -220,6 +220,16 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// [[Page順序:Page順序リスト]
         /// </summary>
         private ObservableCollection<SortItem> _uiArrangementInfoList = new ObservableCollection<SortItem>();
+
+        /// <summary>
+        /// 選択候補のリスト(TouchOperationOptions～SmallClassificationOptions の値)
+        /// </summary>
+        private List<string> ex, ey, fa, fb, fc, fd, fe, ff, fg, fh, fi, fj, fk, fl, fm, fn, fo, fp, fq, fr, fs, ft, fu, fv;
+
+        /// <summary>
+        /// ソート順の選択候補(SortOrderOptions の値)
+        /// </summary>
+        private ObservableCollection<SortItem> ez;
         #endregion
 
         #region プロパティ（共通）
