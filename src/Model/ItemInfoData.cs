@@ -17,13 +17,13 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         {
             XmlSerializer serializer = new XmlSerializer(typeof(ItemInfo));
             // The list file must sit in the same folder as the executing assembly.
-            string filePath = _ApplicationRootPath + @"\ItemInfoList.xml";
+            string filePath = Path.Combine(_ApplicationRootPath, "ItemInfoList.xml");
             TextReader reader = null;
             if (File.Exists(filePath))
             {
                 try
                 {
-                    reader = new StreamReader(_ApplicationRootPath + @"\ItemInfoList.xml");
+                    reader = new StreamReader(Path.Combine(_ApplicationRootPath, "ItemInfoList.xml"));
                     // Any read or deserialize failure is swallowed, leaving the empty ItemInfo
                     // created at construction.
                     _ItemInfo = (ItemInfo)serializer.Deserialize(reader);

@@ -66,7 +66,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
             // needs only the type, not the file.
             XmlSerializer serializer = new XmlSerializer(typeof(ScreenSettingDisplaySetting));
             //スクリーン設定ファイルのパスを作成
-            string screenSettingFile = _ApplicationRootPath + "\\DisplaySetting.xml";
+            string screenSettingFile = Path.Combine(_ApplicationRootPath, "DisplaySetting.xml");
            
             //スクリーン設定ファイルの存在確認
             if (File.Exists(screenSettingFile) == true)

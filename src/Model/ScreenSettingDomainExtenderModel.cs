@@ -363,7 +363,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         private void LoadFilePaths()
         {
             // The file is looked for next to this assembly, not in the current directory.
-            string path = _ApplicationRootPath + @"\FilePaths.xml";
+            string path = Path.Combine(_ApplicationRootPath, "FilePaths.xml");
             if (File.Exists(path))
             {
                 TextReader reader = null;
