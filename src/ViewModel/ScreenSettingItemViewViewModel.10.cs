@@ -221,12 +221,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             }
             set
             {
-                // The event raised here is for TransitionOptionIndex, not SearchTypeIndex, so a
-                // binding to SearchTypeIndex is not told about the change.
                 if (value != _autoFocusSetting.SearchType)
                 {
                     _autoFocusSetting.SearchType = value;
-                    OnPropertyChanged("TransitionOptionIndex");
+                    OnPropertyChanged("SearchTypeIndex");
                 }
             }
         }

@@ -309,6 +309,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             // 接続情報
             _userInfo = _screenSettingModel.UserInfo;
+            OnPropertyChanged("IsPhotographyDateTimeDisplayRequired");
+            OnPropertyChanged("IsPhotographyRoomNameRequired");
+            OnPropertyChanged("IsEngineerNameRequired");
             // コマンド登録順設定
             _commandSortInfoList = _screenSettingModel.CommandSortInfoList;
             // Runs after _commandSortInfoList is assigned, because it works from that list.

@@ -192,6 +192,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
         private void NotifyExternalLayouterSettingChange()
         {
+            OnPropertyChanged("WindowID");
+            OnPropertyChanged("WindowX");
+            OnPropertyChanged("WindowY");
         }
 
         /// <summary>
@@ -246,8 +249,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         private void NotifyGenericOverlayShowSettingChange()
         {
             OnPropertyChanged("CommonOverlayVisibilty");
-            OnPropertyChanged("NormalOverlayVisibilty");
-            OnPropertyChanged("MammoOverlayVisibilty");
+            OnPropertyChanged("NormalOverlayVisibility");
+            OnPropertyChanged("MammoOverlayVisibility");
         }
 
         private void NotifyImageAreaOverlaySettingChange()
