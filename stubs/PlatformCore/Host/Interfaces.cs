@@ -1,7 +1,6 @@
 // Stand-in for the console platform (not available here): the platform interfaces this plug-in
 // implements or calls, with only the members that are used.
 using System;
-using System.Collections.Generic;
 using Dradevio.Platform.Frameworks.Infos;
 
 namespace Dradevio.Platform.Frameworks.Interfaces
