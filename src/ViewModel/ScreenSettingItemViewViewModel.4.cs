@@ -277,9 +277,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             OnPropertyChanged("DisplayOutputBUtton");
         }
 
+        /// <summary>
+        /// Raises the change notices for the auto-confirm flag and its enable flag. The enable flag is
+        /// raised here because its getter writes _autoImageConfirmInfo, which is assigned just before.
+        /// </summary>
         private void NotifyAutoImageConfirmSettingChange()
         {
             OnPropertyChanged("IsAutoImageConfirmRequired");
+            OnPropertyChanged("EnableAutoImageConfirmRequired");
         }
 
         /// <summary>
@@ -300,8 +305,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         }
 
         /// <summary>
-        /// Raises the change notices for the auto-focus selection, wait time, transition option and
-        /// search type.
+        /// Raises the change notices for the auto-focus selection, wait time, transition option,
+        /// search type, and the enable flags of the transition option and the search type.
         /// </summary>
         private void NotifyAutoFocusSettingChange()
         {
@@ -309,6 +314,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             OnPropertyChanged("WaitTime");
             OnPropertyChanged("TransitionOptionIndex");
             OnPropertyChanged("SearchTypeIndex");
+            OnPropertyChanged("IsAutoFocusNotRequired");
+            OnPropertyChanged("IsSearchTypeRequired");
         }
 
         /// <summary>
