@@ -135,9 +135,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 // These three properties are all derived from AutoFocusSelectedIndex, so the
                 // bindings have to be told to refresh. AutoFocusSelectedIndex itself is not raised
-                // here.
-                OnPropertyChanged("AutoFocusNavigationCaption");
+                // here. EnableAutoImageConfirmRequired comes first: its getter may switch
+                // auto-confirm off, and the caption is then checked against the new value.
                 OnPropertyChanged("EnableAutoImageConfirmRequired");
+                OnPropertyChanged("AutoFocusNavigationCaption");
                 OnPropertyChanged("IsAutoFocusNotRequired");
             }
         }
