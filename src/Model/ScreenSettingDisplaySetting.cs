@@ -194,5 +194,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         /// </summary>
         [XmlArrayItem(ElementName = "Items")]
         public List<string> SmallClassificationOptions { get; set; }
+
+        /// <summary>
+        /// サービスツール用の項目を表示するパスワード
+        /// </summary>
+        public string ServiceToolPassword { get; set; }
     }
 }

@@ -360,10 +360,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             get
             {
-                // Compared in lower case, so the password matches regardless of letter case. The
-                // property is computed on each read and raises no change notice of its own, so the
-                // binding only updates when something else raises "VisibleWhenServiceTool".
-                if (_password.ToLower() == "servicetool")
+                // The service password is read from the display setting file and compared
+                // regardless of letter case. The property is computed on each read and raises no
+                // change notice of its own, so the binding only updates when something else raises
+                // "VisibleWhenServiceTool".
+                if (_password.Equals(_screenSettingDispSetting.ServiceToolPassword, StringComparison.OrdinalIgnoreCase))
                     return System.Windows.Visibility.Visible;
                 else
                     return System.Windows.Visibility.Collapsed;

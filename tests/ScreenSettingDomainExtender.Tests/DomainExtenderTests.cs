@@ -89,6 +89,7 @@ namespace ScreenSettingDomainExtender.Tests
             Assert.Equal("No setting", setting.TouchOperationOptions[5]);
             Assert.Equal("Sort key 1", setting.SortOrderOptions[0].Value);
             Assert.Equal(Enumerable.Range(1, setting.SortOrderOptions.Count), setting.SortOrderOptions.Select(c => c.Index));
+            Assert.Equal("servicetool", setting.ServiceToolPassword);
         }
 
         [Fact]
