@@ -377,9 +377,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         #region XA呈示
 
         /// <summary>
-        /// With no user info loaded the getter reports true, but the setter reads _userInfo without
-        /// a check, so it may be assigned only once user info is present. A notice is raised only
-        /// when the value actually changes.
+        /// With no user info loaded the getter reports true and the setter does nothing. A notice
+        /// is raised only when the value actually changes.
         /// </summary>
         public bool IsPhotographyDateTimeDisplayRequired
         {
@@ -391,7 +390,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             }
             set
             {
-                if (_userInfo.PhotographyDateTimeDisplay != value)
+                if (_userInfo != null && _userInfo.PhotographyDateTimeDisplay != value)
                 {
                     _userInfo.PhotographyDateTimeDisplay = value;
                     OnPropertyChanged("IsPhotographyDateTimeDisplayRequired");
@@ -406,7 +405,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
         /// <summary>
         /// Same rules as the shooting date-time flag: true when no user info is loaded, the setter
-        /// requires user info, and the notice is raised only on an actual change.
+        /// then does nothing, and the notice is raised only on an actual change.
         /// </summary>
         public bool IsPhotographyRoomNameRequired
         {
@@ -418,7 +417,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             }
             set
             {
-                if (_userInfo.PhotographyRoomNameDisplay != value)
+                if (_userInfo != null && _userInfo.PhotographyRoomNameDisplay != value)
                 {
                     _userInfo.PhotographyRoomNameDisplay = value;
                     OnPropertyChanged("IsPhotographyRoomNameRequired");
@@ -431,7 +430,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
         /// <summary>
         /// Same rules as the shooting date-time flag: true when no user info is loaded, the setter
-        /// requires user info, and the notice is raised only on an actual change.
+        /// then does nothing, and the notice is raised only on an actual change.
         /// </summary>
         public bool IsEngineerNameRequired
         {
@@ -443,7 +442,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             }
             set
             {
-                if (_userInfo.EngineerNameDisplay != value)
+                if (_userInfo != null && _userInfo.EngineerNameDisplay != value)
                 {
                     _userInfo.EngineerNameDisplay = value;
                     OnPropertyChanged("IsEngineerNameRequired");
