@@ -496,10 +496,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._areaPositionSetting != null)
 				{
 					// Choosing 2, or clearing the selection, removes the toolbar area entry from
-					// the layout.
+					// the layout and forgets it, so a later 0 or 1 adds a new entry.
 					if ((value == -1 || value == 2) && this._domainViewSetting.PanelLayoutSetting.AreaPositionSettingList.Count() > 0)
 					{
 						this._domainViewSetting.PanelLayoutSetting.AreaPositionSettingList.Remove(this._areaPositionSetting);
+						this._areaPositionSetting = null;
 					}
 					else
 					{
