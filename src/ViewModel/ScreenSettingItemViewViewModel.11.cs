@@ -373,11 +373,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 					.Where(c => c.ID == value)
 					.FirstOrDefault();
 
-				// An ID that is not found falls back to a newly added window 1, not to a window
-				// with the requested ID.
+				// An ID that is not found adds a new window with that ID.
 				if (this._windowInfo == null && this._externalLayouterSetting != null)
 				{
-					this._windowInfo = new WindowInfo() { ID = 1 };
+					this._windowInfo = new WindowInfo() { ID = value };
 					this._externalLayouterSetting.WindowList.Add(this._windowInfo);
 				}
 
