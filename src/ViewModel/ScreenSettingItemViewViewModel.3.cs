@@ -396,8 +396,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    // When the window list has no entries, a window with ID 1 is created and added
-                    // to the stored setting, so the edited values are kept in that section.
+                    // When the window list is missing or has no entries, a window with ID 1 is
+                    // created and added to the stored setting, so the edited values are kept in
+                    // that section.
+                    if (_externalLayouterSetting.WindowList == null)
+                        _externalLayouterSetting.WindowList = new List<WindowInfo>();
                     _windowInfo = new WindowInfo() { ID = 1 };
                     _externalLayouterSetting.WindowList.Add(_windowInfo);
                 }
