@@ -502,9 +502,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                     {
                         string s = result[i].Trim();
                         int num;
-                        // Entries that are not integers are skipped. For example, with "2,x,1" the
-                        // list becomes option 2 followed by option 1.
-                        if (int.TryParse(s, out num))
+                        // Entries that are not integers, or not a position in the option list,
+                        // are skipped. For example, with "2,x,0,1" the list becomes option 2
+                        // followed by option 1.
+                        if (int.TryParse(s, out num) && num >= 1 && num <= _screenSettingModel.ItemViewData.ScreenSettingDisplaySetting.SortOrderOptions.Count)
                         {
                             // The position is converted to a 0-based index, so 1 selects the first
                             // option.
