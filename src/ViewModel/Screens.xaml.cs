@@ -421,10 +421,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 // Finds the arrangement whose position name is "work", compared case-insensitively
                 // by lowering both sides. The preview tab counts as visible only if that
-                // arrangement lists an extender named HostOutputPreviewDomainExtender, matched the
-                // same way.
+                // arrangement exists and lists an extender named HostOutputPreviewDomainExtender,
+                // matched the same way.
                 var ui = _uiArrangementInfoSetting.WorkUiArrangementList.Where(c => c.PositionName.ToLower() == "work").FirstOrDefault();
-                var previewUi = ui.UiTypeList.Where(c => c.DomainExtenderName.ToLower() == "hostoutputpreviewdomainextender").FirstOrDefault();
+                var previewUi = ui?.UiTypeList.Where(c => c.DomainExtenderName.ToLower() == "hostoutputpreviewdomainextender").FirstOrDefault();
 
                 if (previewUi != null)
                     return true;
@@ -437,7 +437,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 // the getter, so turning the tab on when it is already present adds nothing and
                 // turning it off when it is absent removes nothing.
                 var ui = _uiArrangementInfoSetting.WorkUiArrangementList.Where(c => c.PositionName.ToLower() == "work").FirstOrDefault();
-                var previewUi = ui.UiTypeList.Where(c => c.DomainExtenderName.ToLower() == "hostoutputpreviewdomainextender").FirstOrDefault();
+                var previewUi = ui?.UiTypeList.Where(c => c.DomainExtenderName.ToLower() == "hostoutputpreviewdomainextender").FirstOrDefault();
                  
                 if (value)
                 {
