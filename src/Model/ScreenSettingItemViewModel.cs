@@ -570,8 +570,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
             // リターンコード
             bool lMethodResult = true;
 
-            // An exception from any save stops the remaining saves and the final reload. The
-            // exception is not passed to the caller.
+            // An exception from any save stops the remaining saves and the final reload, and the
+            // page reports false. The exception is not passed to the caller.
             try
             {
                 // 各設定情報の保存
@@ -607,6 +607,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
             }
             catch (Exception)
             {
+                lMethodResult = false;
             }
 
             return lMethodResult;
