@@ -550,6 +550,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
                 SettingMaintenanceAccessor.Release(_pageDisplaySetting);
                 SettingMaintenanceAccessor.Release(_externalLayouterSetting);
                 SettingMaintenanceAccessor.Release(_arrayOfDomainViewSetting);
+                SettingMaintenanceAccessor.Release(_autoOutputSetting);
 
                 // 参照解放
                 _itemView = null;
