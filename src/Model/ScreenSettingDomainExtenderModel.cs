@@ -405,10 +405,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         /// <returns>Absolute path of setting file</returns>
         internal string GetAbsolutePathSettingFile(FilePathKeys key)
         {
-            // Path.GetFullPath resolves this relative path against the process's current
-            // directory, not against _ApplicationRootPath. It throws on a null _filePaths, the
-            // same way GetRelativePathSettingFile does.
-            return Path.GetFullPath(_relativePathPluginSetting + this._filePaths.GetPath(key.ToString()));
+            // The relative path is resolved against _ApplicationRootPath, the folder of this
+            // assembly, not against the process's current directory. It throws on a null
+            // _filePaths, the same way GetRelativePathSettingFile does.
+            return Path.GetFullPath(_relativePathPluginSetting + this._filePaths.GetPath(key.ToString()), _ApplicationRootPath);
         }
         #endregion
     }

@@ -103,6 +103,19 @@ namespace ScreenSettingDomainExtender.Tests
             }
             Assert.Equal(@"ImageAcquisitionDomainExtender\CommandSortInfoList.xml", model.FilePaths.GetPath("CommandSortInfoFile"));
             Assert.Null(model.FilePaths.GetPath("NoSuchFile"));
+
+            // The absolute path is taken from the plug-in's folder, whatever the current directory.
+            string current = Directory.GetCurrentDirectory();
+            try
+            {
+                Directory.SetCurrentDirectory(Path.GetTempPath());
+                string pluginFolder = Path.GetDirectoryName(typeof(ScreenSettingDomainExtenderModel).Assembly.Location);
+                Assert.StartsWith(Path.GetDirectoryName(pluginFolder), model.GetAbsolutePathSettingFile(FilePathKeys.CommandSortInfoFile));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(current);
+            }
         }
     }
 }
