@@ -1129,11 +1129,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             // Returns the stored list reference, not a copy. Adding to or removing from it changes
             // what every holder of the reference sees. A plain List raises no collection
             // notifications, so a bound control will not show in-place edits.
-            get { return this.ex; }
+            get { return this._touchOperationOptions; }
             // The setter only swaps the reference and raises no PropertyChanged here. A view
             // already bound keeps the old list unless a notification is raised elsewhere.
             // Assigning null leaves the combo box empty.
-            set { this.ex = value; }
+            set { this._touchOperationOptions = value; }
         }
 
         /// <summary>
@@ -1143,10 +1143,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             // Separate choice list for the CR console. TouchOperationOptions holds the choices for
             // other consoles, so the two lists can differ in length and order.
-            get { return this.ey; }
+            get { return this._touchOperationOptionsCR; }
             // Same as the other option setters: the reference is replaced with no change
             // notification.
-            set { this.ey = value; }
+            set { this._touchOperationOptionsCR = value; }
         }
 
         /// <summary>
@@ -1157,8 +1157,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             // Because this is an ObservableCollection, adding or removing SortItem entries updates
             // a bound control. Replacing the whole collection through the setter sends no
             // notification here.
-            get { return this.ez; }
-            set { this.ez = value; }
+            get { return this._sortOrderOptions; }
+            set { this._sortOrderOptions = value; }
         }
 
         /// <summary>
@@ -1167,8 +1167,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         public List<string> ImageDestructionOptions
         {
             // Choice list for discarding defective images. This getter hands out the live list.
-            get { return this.fa; }
-            set { this.fa = value; }
+            get { return this._imageDestructionOptions; }
+            set { this._imageDestructionOptions = value; }
         }
 
         /// <summary>
@@ -1178,8 +1178,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             // Choice list for linking autofocus to navigation. The getter hands out the live list,
             // and the setter raises no notification.
-            get { return this.fb; }
-            set { this.fb = value; }
+            get { return this._autoFocusNavigationOptions; }
+            set { this._autoFocusNavigationOptions = value; }
         }
 
         /// <summary>
@@ -1189,8 +1189,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             // Choice list for the transition target screen, with the same reference semantics as
             // the other option lists.
-            get { return this.fc; }
-            set { this.fc = value; }
+            get { return this._transitionDestinationOptions; }
+            set { this._transitionDestinationOptions = value; }
         }
 
         /// <summary>
@@ -1200,8 +1200,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             // Choice list for the search type. The property name is singular while the other
             // option properties end in "Options", so bindings must use this exact name.
-            get { return this.fd; }
-            set { this.fd = value; }
+            get { return this._searchTypeOption; }
+            set { this._searchTypeOption = value; }
         }
 
         /// <summary>
@@ -1211,8 +1211,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         {
             // Choice list for the output button, also with a singular "Option" name. It is
             // returned and replaced by reference with no change notification.
-            get { return this.fe; }
-            set { this.fe = value; }
+            get { return this._outputButtonOption; }
+            set { this._outputButtonOption = value; }
         }
     }
 }

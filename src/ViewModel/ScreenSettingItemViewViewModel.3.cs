@@ -39,8 +39,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> StudyCompleteButtonOption
         {
-            get { return ff; }
-            set { ff = value; }
+            get { return _studyCompleteButtonOption; }
+            set { _studyCompleteButtonOption = value; }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> ImageAdjustmentDefaultOption
         {
-            get { return fg; }
-            set { fg = value; }
+            get { return _imageAdjustmentDefaultOption; }
+            set { _imageAdjustmentDefaultOption = value; }
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> OutputConditionDefaultOption
         {
-            get { return fh; }
-            set { fh = value; }
+            get { return _outputConditionDefaultOption; }
+            set { _outputConditionDefaultOption = value; }
         }
 
         /// <summary>
@@ -75,8 +75,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> UnexposedImageSelectionOption
         {
-            get { return fi; }
-            set { fi = value; }
+            get { return _unexposedImageSelectionOption; }
+            set { _unexposedImageSelectionOption = value; }
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> ExposedImageSelectionOption
         {
-            get { return fj; }
-            set { fj = value; }
+            get { return _exposedImageSelectionOption; }
+            set { _exposedImageSelectionOption = value; }
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </summary>
         public List<string> DisplayModeOption
         {
-            get { return fk; }
-            set { fk = value; }
+            get { return _displayModeOption; }
+            set { _displayModeOption = value; }
         }
 
 
@@ -106,8 +106,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </summary>
         public List<string> DisplayPositionOption
         {
-            get { return fl; }
-            set { fl = value; }
+            get { return _displayPositionOption; }
+            set { _displayPositionOption = value; }
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </summary>
         public List<string> ButtonDisplayOptions
         {
-            get { return fm; }
-            set { fm = value; }
+            get { return _buttonDisplayOptions; }
+            set { _buttonDisplayOptions = value; }
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> DefaultLargeClassificationOptions
         {
-            get { return fn; }
-            set { fn = value; }
+            get { return _defaultLargeClassificationOptions; }
+            set { _defaultLargeClassificationOptions = value; }
         }
 
         /// <summary>
@@ -139,8 +139,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> ToolbarDisplayPositionSettingOption
         {
-            get { return fo; }
-            set { fo = value; }
+            get { return _toolbarDisplayPositionSettingOption; }
+            set { _toolbarDisplayPositionSettingOption = value; }
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> HighDefinitionMonitorDisplayOption
         {
-            get { return fp; }
-            set { fp = value; }
+            get { return _highDefinitionMonitorDisplayOption; }
+            set { _highDefinitionMonitorDisplayOption = value; }
         }
 
         /// <summary>
@@ -163,8 +163,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> TabSettingOption
         {
-            get { return fq; }
-            set { fq = value; }
+            get { return _tabSettingOption; }
+            set { _tabSettingOption = value; }
         }
 
         /// <summary>
@@ -175,8 +175,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> StartPageTypeOptions
         {
-            get { return fr; }
-            set { fr = value; }
+            get { return _startPageTypeOptions; }
+            set { _startPageTypeOptions = value; }
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> ReturnPageTypeOptions
         {
-            get { return fs; }
-            set { fs = value; }
+            get { return _returnPageTypeOptions; }
+            set { _returnPageTypeOptions = value; }
         }
 
         /// <summary>
@@ -199,8 +199,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> MyFavoriteTabOptions
         {
-            get { return ft; }
-            set { ft = value; }
+            get { return _myFavoriteTabOptions; }
+            set { _myFavoriteTabOptions = value; }
         }
 
         /// <summary>
@@ -211,8 +211,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> LargeClassificationOptions
         {
-            get { return fu; }
-            set { fu = value; }
+            get { return _largeClassificationOptions; }
+            set { _largeClassificationOptions = value; }
         }
 
         /// <summary>
@@ -223,8 +223,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// </value>
         public List<string> SmallClassificationOptions
         {
-            get { return fv; }
-            set { fv = value; }
+            get { return _smallClassificationOptions; }
+            set { _smallClassificationOptions = value; }
         }
 
         #endregion

@@ -224,12 +224,18 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
         /// <summary>
         /// 選択候補のリスト(TouchOperationOptions～SmallClassificationOptions の値)
         /// </summary>
-        private List<string> ex, ey, fa, fb, fc, fd, fe, ff, fg, fh, fi, fj, fk, fl, fm, fn, fo, fp, fq, fr, fs, ft, fu, fv;
+        private List<string> _touchOperationOptions, _touchOperationOptionsCR, _imageDestructionOptions,
+            _autoFocusNavigationOptions, _transitionDestinationOptions, _searchTypeOption, _outputButtonOption,
+            _studyCompleteButtonOption, _imageAdjustmentDefaultOption, _outputConditionDefaultOption,
+            _unexposedImageSelectionOption, _exposedImageSelectionOption, _displayModeOption, _displayPositionOption,
+            _buttonDisplayOptions, _defaultLargeClassificationOptions, _toolbarDisplayPositionSettingOption,
+            _highDefinitionMonitorDisplayOption, _tabSettingOption, _startPageTypeOptions, _returnPageTypeOptions,
+            _myFavoriteTabOptions, _largeClassificationOptions, _smallClassificationOptions;
 
         /// <summary>
         /// ソート順の選択候補(SortOrderOptions の値)
         /// </summary>
-        private ObservableCollection<SortItem> ez;
+        private ObservableCollection<SortItem> _sortOrderOptions;
         #endregion
 
         #region プロパティ（共通）
