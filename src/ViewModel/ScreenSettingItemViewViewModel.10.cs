@@ -1,19 +1,5 @@
 using System.ComponentModel;
 using System.Linq;
-using UiArrangementInfoSettings = Dradevio.Platform.Domains.Settings.ImageAcquisitionDomain.UiArrangementInfoSettings;
-using NgReasonSettings = Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender.NgReasonSetting;
-using AutoFocusSetting = Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender.AutoFocusSetting;
-using DisplaySizeSettings = Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender.DisplaySizeSetting;
-using AutoImageConfirmationInformation = Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender.AutoImageConfirmInfo;
-using OutputInformationSettings = Dradevio.Consoles.DomainExtenders.Settings.ImageOutputConditionDomainExtender.OutputSetting;
-using OutPutDisplayTabSettings = Dradevio.Consoles.DomainExtenders.Settings.ImageOutputConditionDomainExtender.OutputTagSetting;
-using OutputEndExposeSetting = Dradevio.Consoles.DomainExtenders.Settings.ImageOutputConditionDomainExtender.OutputEndExposeSetting;
-using ImageAreaOverLaySettings = Dradevio.Consoles.DomainExtenders.Settings.ImageOutputConditionDomainExtender.ImageAreaOverLayDisplaySetting;
-using GenericOverLayShowSettings = Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender.GenericOverLayShowSetting;
-using SettingInfo = Dradevio.Consoles.DomainExtenders.Settings.ImageAdjustmentDomainExtender.SettingInfo;
-using XComPlugInSettingManegement = Dradevio.Consoles.DataAccessors.Settings.XRayDeviceManage.XCom.XComPlugInSettings;
-using ActiveControlPanelSetting = Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender.ActiveControlPanelSetting;
-using PositionInfo=Dradevio.Platform.Domains.Settings.ImageAcquisitionDomain.PositionInfo;
 using ToolBarUiArrangementInfo=Dradevio.Platform.Domains.Settings.ImageAcquisitionDomain.ToolBarUiArrangementInfo;
 
 namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewModel
