@@ -856,7 +856,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 if (_uiArrangementInfoSetting != null)
                 {
-                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == 5).FirstOrDefault();
+                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == (int)ToolBarButton.System).FirstOrDefault();
                     if (toolBarInfo == null)
                         return 0;
                     else if(toolBarInfo.IsConstantlyDisplay)
@@ -870,7 +870,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 if (_uiArrangementInfoSetting != null)
                 {
-                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == 5).FirstOrDefault();
+                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == (int)ToolBarButton.System).FirstOrDefault();
                     if (toolBarInfo != null)
                     {
                         // For value 0 the entry is removed from the list, then the next statement
@@ -894,7 +894,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                             // match what the toolbar layout looks up.
                             _uiArrangementInfoSetting.ToolBarUiArrangementList.Add(new ToolBarUiArrangementInfo
                             {
-                                Id = 5,
+                                Id = (int)ToolBarButton.System,
                                 IsConstantlyDisplay = true,
                                 Order = 1,
                                 ParentUiTypeName = "ImageAcquisitionDomain",
@@ -905,7 +905,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         {
                             _uiArrangementInfoSetting.ToolBarUiArrangementList.Add(new ToolBarUiArrangementInfo
                             {
-                                Id = 5,
+                                Id = (int)ToolBarButton.System,
                                 IsConstantlyDisplay = false,
                                 Order = 1,
                                 ParentUiTypeName = "ImageAcquisitionDomain",
@@ -923,7 +923,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 if (_uiArrangementInfoSetting != null)
                 {
-                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == 2).FirstOrDefault();
+                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == (int)ToolBarButton.RequestBodyPartSelect).FirstOrDefault();
                     if (toolBarInfo == null)
                         return 0;
                     else if (toolBarInfo.IsConstantlyDisplay)
@@ -937,7 +937,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 if (_uiArrangementInfoSetting != null)
                 {
-                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == 2).FirstOrDefault();
+                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == (int)ToolBarButton.RequestBodyPartSelect).FirstOrDefault();
                     if (toolBarInfo != null)
                     {
                         if (value == 0)
@@ -954,7 +954,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         {
                             _uiArrangementInfoSetting.ToolBarUiArrangementList.Add(new ToolBarUiArrangementInfo
                             {
-                                Id = 2,
+                                Id = (int)ToolBarButton.RequestBodyPartSelect,
                                 IsConstantlyDisplay = true,
                                 Order = 4,
                                 ParentUiTypeName = "ImageAcquisitionDomain",
@@ -965,7 +965,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         {
                             _uiArrangementInfoSetting.ToolBarUiArrangementList.Add(new ToolBarUiArrangementInfo
                             {
-                                Id = 2,
+                                Id = (int)ToolBarButton.RequestBodyPartSelect,
                                 IsConstantlyDisplay = false,
                                 Order = 4,
                                 ParentUiTypeName = "ImageAcquisitionDomain",
@@ -983,7 +983,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 if (_uiArrangementInfoSetting != null)
                 {
-                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == 4).FirstOrDefault();
+                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == (int)ToolBarButton.ExposureConditionDetailEdit).FirstOrDefault();
                     if (toolBarInfo == null)
                         return 0;
                     else if (toolBarInfo.IsConstantlyDisplay)
@@ -997,7 +997,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 if (_uiArrangementInfoSetting != null)
                 {
-                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == 4).FirstOrDefault();
+                    var toolBarInfo = _uiArrangementInfoSetting.ToolBarUiArrangementList.Where(c => c.Id == (int)ToolBarButton.ExposureConditionDetailEdit).FirstOrDefault();
                     if (toolBarInfo != null)
                     {
                         if (value == 0)
@@ -1014,7 +1014,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         {
                             _uiArrangementInfoSetting.ToolBarUiArrangementList.Add(new ToolBarUiArrangementInfo
                             {
-                                Id = 4,
+                                Id = (int)ToolBarButton.ExposureConditionDetailEdit,
                                 IsConstantlyDisplay = true,
                                 Order = 6,
                                 ParentUiTypeName = "ImageAcquisitionDomain",
@@ -1025,7 +1025,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         {
                             _uiArrangementInfoSetting.ToolBarUiArrangementList.Add(new ToolBarUiArrangementInfo
                             {
-                                Id = 4,
+                                Id = (int)ToolBarButton.ExposureConditionDetailEdit,
                                 IsConstantlyDisplay = false,
                                 Order = 6,
                                 ParentUiTypeName = "ImageAcquisitionDomain",

@@ -28,7 +28,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._uiArrangementInfoSetting != null)
 				{
 					ToolBarUiArrangementInfo toolbarInfo = this._uiArrangementInfoSetting.ToolBarUiArrangementList
-						.Where(c => c.Id == 7)
+						.Where(c => c.Id == (int)ToolBarButton.RequestViewer)
 						.FirstOrDefault();
 
 					if (toolbarInfo == null) return 0;
@@ -46,7 +46,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._uiArrangementInfoSetting != null)
 				{
 					ToolBarUiArrangementInfo toolbarInfo = this._uiArrangementInfoSetting.ToolBarUiArrangementList
-						.Where(c => c.Id == 7)
+						.Where(c => c.Id == (int)ToolBarButton.RequestViewer)
 						.FirstOrDefault();
 
 					if (toolbarInfo != null)
@@ -72,7 +72,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 							this._uiArrangementInfoSetting.ToolBarUiArrangementList.Add(
 								new ToolBarUiArrangementInfo()
 								{ 
-									Id = 7,
+									Id = (int)ToolBarButton.RequestViewer,
 									IsConstantlyDisplay = true,
 									Order = 5,
 									ParentUiTypeName = "ImageAcquisitionDomain",
@@ -84,7 +84,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 							this._uiArrangementInfoSetting.ToolBarUiArrangementList.Add(
 								new ToolBarUiArrangementInfo()
 								{
-									Id = 7,
+									Id = (int)ToolBarButton.RequestViewer,
 									IsConstantlyDisplay = false,
 									Order = 5,
 									ParentUiTypeName = "ImageAcquisitionDomain",
@@ -107,7 +107,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._uiArrangementInfoSetting != null)
 				{
 					ToolBarUiArrangementInfo info = this._uiArrangementInfoSetting.ToolBarUiArrangementList
-						.Where(c => c.Id == 3)
+						.Where(c => c.Id == (int)ToolBarButton.SuspendExposure)
 						.FirstOrDefault();
  
 					if (info == null)
@@ -125,7 +125,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._uiArrangementInfoSetting != null)
 				{
 					ToolBarUiArrangementInfo info = this._uiArrangementInfoSetting.ToolBarUiArrangementList
-						.Where(c => c.Id == 3)
+						.Where(c => c.Id == (int)ToolBarButton.SuspendExposure)
 						.FirstOrDefault();
 
 					if (info != null)
@@ -145,7 +145,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 							this._uiArrangementInfoSetting.ToolBarUiArrangementList.Add(
 								new ToolBarUiArrangementInfo()
 								{
-									Id = 3
+									Id = (int)ToolBarButton.SuspendExposure
 									,
 									IsConstantlyDisplay = true
 									,
@@ -161,7 +161,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 							this._uiArrangementInfoSetting.ToolBarUiArrangementList.Add(
 								new ToolBarUiArrangementInfo()
 								{
-									Id = 3
+									Id = (int)ToolBarButton.SuspendExposure
 									,
 									IsConstantlyDisplay = false
 									,
@@ -188,7 +188,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._uiArrangementInfoSetting != null)
 				{
 					ToolBarUiArrangementInfo info = this._uiArrangementInfoSetting.ToolBarUiArrangementList
-						.Where(c => c.Id == 1)
+						.Where(c => c.Id == (int)ToolBarButton.EndExposure)
 						.FirstOrDefault();
 
 					if (info == null)
@@ -206,7 +206,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 				if (this._uiArrangementInfoSetting != null)
 				{
 					ToolBarUiArrangementInfo info = this._uiArrangementInfoSetting.ToolBarUiArrangementList
-						.Where(c => c.Id == 1)
+						.Where(c => c.Id == (int)ToolBarButton.EndExposure)
 						.FirstOrDefault();
 
 					if (info != null)
@@ -226,7 +226,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 							this._uiArrangementInfoSetting.ToolBarUiArrangementList.Add(
 								new ToolBarUiArrangementInfo()
 								{
-									Id = 1
+									Id = (int)ToolBarButton.EndExposure
 									,
 									IsConstantlyDisplay = true
 									,
@@ -242,7 +242,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 							this._uiArrangementInfoSetting.ToolBarUiArrangementList.Add(
 								new ToolBarUiArrangementInfo()
 								{
-									Id = 1
+									Id = (int)ToolBarButton.EndExposure
 									,
 									IsConstantlyDisplay = false
 									,
