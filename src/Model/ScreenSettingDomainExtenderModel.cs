@@ -289,10 +289,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         /// <returns>Item information</returns>
         public List<MaintenanceCore.SettingMode> GetItemInfo(SettingMode settingMode, LayoutType layoutType)
         {
-            // Enum.ToObject accepts undefined numbers, so an item with an unknown Mode or Type
+            // The casts accept undefined numbers, so an item with an unknown Mode or Type
             // never matches instead of throwing. The result is a new list, but it holds the same
             // items the request setup edited.
-            return  _listSettingMode.Where(c=>(SettingMode)Enum.ToObject(typeof(SettingMode),c.Mode)==settingMode && (LayoutType)Enum.ToObject(typeof(LayoutType),c.Type.Type)==layoutType).ToList();
+            return  _listSettingMode.Where(c=>(SettingMode)c.Mode==settingMode && (LayoutType)c.Type.Type==layoutType).ToList();
         }
         #endregion
 
@@ -305,10 +305,8 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
             // Set ALTERNATIVE REQUEST MESSAGE
             foreach (MaintenanceCore.SettingMode item in _listSettingMode)
             {
-                // Enum.Parse takes the value's text, whether a name or a number, so a Mode or Type
-                // that is neither throws here instead of being skipped.
-                if ((SettingMode)Enum.Parse(typeof(SettingMode), item.Mode.ToString()) == SettingMode.High
-                    && (LayoutType)Enum.Parse(typeof(LayoutType),item.Type.Type.ToString()) == LayoutType.Preview40)
+                if ((SettingMode)item.Mode == SettingMode.High
+                    && (LayoutType)item.Type.Type == LayoutType.Preview40)
                 {
                     foreach (LargeLevel LargeList in item.Type.ListLargeLevel)
                     {

@@ -156,11 +156,10 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 // NoSetting leaves the slot empty, with no entry for either device type.
                 if (value != (int)SortCommandType.NoSetting)
                 {
-                    // Enum.Parse on the decimal text maps by number, not by name. For example,
-                    // value 3 becomes "3" and then (CommandType)3. SortCommandType and CommandType
-                    // must keep matching numeric values. A number with no CommandType member still
-                    // parses, without an error.
-                    CommandSortInfo addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.Image, ImageAcquisitionState = ImageAcquisitionState.UnexposedState, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()), DeviceType = SelectDeviceType.Default };
+                    // The number is cast to CommandType, so value 3 becomes (CommandType)3.
+                    // SortCommandType and CommandType must keep matching numeric values. A number
+                    // with no CommandType member is still stored, without an error.
+                    CommandSortInfo addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.Image, ImageAcquisitionState = ImageAcquisitionState.UnexposedState, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)value, DeviceType = SelectDeviceType.Default };
 
                     // Only ImageAdjustment carries a domain name. Other commands leave DomainName
                     // unset.
@@ -172,7 +171,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                     // A second, identical entry is added for the Tablet device type, so Default and
                     // Tablet devices always receive the same command from this setting.
-                    addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.Image, ImageAcquisitionState = ImageAcquisitionState.UnexposedState, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()), DeviceType = SelectDeviceType.Tablet };
+                    addSortCommandInfo = new CommandSortInfo() { SelectArea = SelectArea.Image, ImageAcquisitionState = ImageAcquisitionState.UnexposedState, TouchMode = TouchMode.SingleTouch, CommandType = (CommandType)value, DeviceType = SelectDeviceType.Tablet };
 
                     // Keep this ImageAdjustment branch in step with the Default entry above so both
                     // device types resolve the same domain.

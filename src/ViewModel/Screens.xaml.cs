@@ -33,7 +33,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Image,
                         ImageAcquisitionState = ImageAcquisitionState.UnexposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -53,7 +53,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Image,
                         ImageAcquisitionState = ImageAcquisitionState.UnexposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
@@ -90,7 +90,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Image,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.SingleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -106,7 +106,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Image,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.SingleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
@@ -141,7 +141,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Image,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -157,7 +157,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Image,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
@@ -195,7 +195,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.UnexposedState,
                         TouchMode = TouchMode.SingleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -211,7 +211,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.UnexposedState,
                         TouchMode = TouchMode.SingleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
@@ -246,7 +246,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.UnexposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -262,7 +262,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.UnexposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
@@ -297,7 +297,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.SingleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -313,7 +313,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.SingleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
@@ -347,7 +347,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Default
                     };
 
@@ -363,7 +363,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                         SelectArea = SelectArea.Condition,
                         ImageAcquisitionState = ImageAcquisitionState.ExposedState,
                         TouchMode = TouchMode.DoubleTouch,
-                        CommandType = (CommandType)Enum.Parse(typeof(CommandType), value.ToString()),
+                        CommandType = (CommandType)value,
                         DeviceType = SelectDeviceType.Tablet
                     };
 
