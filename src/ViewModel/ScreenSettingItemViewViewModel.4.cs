@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Dradevio.Consoles.DomainExtenders.Settings.ImageAcquisitionDomainExtender;
 using Dradevio.Platform.Domains.Settings.ConsoleSystemDomainSetting;
 using System.ComponentModel;
 using System.Windows.Input;
@@ -23,9 +24,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
             {
                 // 未露出：未露出OFF、IAアイコンクリック
                 var commandSort1 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Image
+                            && c.ImageAcquisitionState == ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort1 != null)
                 {
@@ -33,16 +34,16 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    // With no stored entry for this slot, the value 5 is used as the command, the
+                    // With no stored entry for this slot, the command is CommandType.None, the
                     // same fallback as every other slot below.
-                    _unexposed_ImageArea_SingleTouch = 5;
+                    _unexposed_ImageArea_SingleTouch = (int)CommandType.None;
                 }
 
                 // 未露出：未露出OFF、IAアイコンダブルクリック
                 var commandSort2 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Image
+                            && c.ImageAcquisitionState == ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort2 != null)
                 {
@@ -50,14 +51,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _unexposed_ImageArea_DoubleTouch = 5;
+                    _unexposed_ImageArea_DoubleTouch = (int)CommandType.None;
                 }
 
                 // 露出済：露出ON、IAアイコンクリック
                 var commandSort3 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Image
+                            && c.ImageAcquisitionState == ImageAcquisitionState.ExposedState
+                            && c.TouchMode == TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort3 != null)
                 {
@@ -65,14 +66,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _exposed_ImageArea_SingleTouch = 5;
+                    _exposed_ImageArea_SingleTouch = (int)CommandType.None;
                 }
 
                 // 露出済：露出ON、IAアイコンダブルクリック
                 var commandSort4 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Image
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Image
+                            && c.ImageAcquisitionState == ImageAcquisitionState.ExposedState
+                            && c.TouchMode == TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort4 != null)
                 {
@@ -80,14 +81,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _exposed_ImageArea_DoubleTouch = 5;
+                    _exposed_ImageArea_DoubleTouch = (int)CommandType.None;
                 }
 
                 // 未露出：未露出OFF、電球アイコンクリック
                 var commandSort5 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Condition
+                            && c.ImageAcquisitionState == ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort5 != null)
                 {
@@ -95,14 +96,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _unexposed_ExposureCondition_SingleTouch = 5;
+                    _unexposed_ExposureCondition_SingleTouch = (int)CommandType.None;
                 }
 
                 // 未露出：未露出OFF、電球アイコンダブルクリック
                 var commandSort6 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.UnexposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Condition
+                            && c.ImageAcquisitionState == ImageAcquisitionState.UnexposedState
+                            && c.TouchMode == TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort6 != null)
                 {
@@ -110,14 +111,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _unexposed_ExposureCondition_DoubleTouch = 5;
+                    _unexposed_ExposureCondition_DoubleTouch = (int)CommandType.None;
                 }
 
                 // 露出済：露出ON、電球アイコンクリック
                 var commandSort7 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.SingleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Condition
+                            && c.ImageAcquisitionState == ImageAcquisitionState.ExposedState
+                            && c.TouchMode == TouchMode.SingleTouch)
                         .FirstOrDefault();
                 if (commandSort7 != null)
                 {
@@ -125,14 +126,14 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _exposed_ExposureCondition_SingleTouch = 5;
+                    _exposed_ExposureCondition_SingleTouch = (int)CommandType.None;
                 }
 
                 // 露出済：露出ON、電球アイコンダブルクリック
                 var commandSort8 = _commandSortInfoList.SortList
-                    .Where(c => c.SelectArea == DomainExtenders.Settings.ImageAcquisitionDomainExtender.SelectArea.Condition
-                            && c.ImageAcquisitionState == DomainExtenders.Settings.ImageAcquisitionDomainExtender.ImageAcquisitionState.ExposedState
-                            && c.TouchMode == DomainExtenders.Settings.ImageAcquisitionDomainExtender.TouchMode.DoubleTouch)
+                    .Where(c => c.SelectArea == SelectArea.Condition
+                            && c.ImageAcquisitionState == ImageAcquisitionState.ExposedState
+                            && c.TouchMode == TouchMode.DoubleTouch)
                         .FirstOrDefault();
                 if (commandSort8 != null)
                 {
@@ -140,7 +141,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 }
                 else
                 {
-                    _exposed_ExposureCondition_DoubleTouch = 5;
+                    _exposed_ExposureCondition_DoubleTouch = (int)CommandType.None;
                 }
 
                 // The backing fields were written directly above rather than through the property
