@@ -259,7 +259,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
         /// <returns>View</returns>
         public PluginBaseView GetItemView(IItemInfo iteminfo)
         {
-            PluginBaseView ScreenSetting = null;
+            PluginBaseView itemView = null;
 
             // AttachDomainModel must have been called first; otherwise _domainModel is null and
             // this throws.
@@ -269,15 +269,15 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
             // value.
             Password = passwordManage.GetPassword();
             // Create item view model
-            ScreenSettingItemViewModel SetItemViewModel = new ScreenSettingItemViewModel(iteminfo, this);
+            ScreenSettingItemViewModel itemViewModel = new ScreenSettingItemViewModel(iteminfo, this);
             // Get Item View and display the item view
-            ScreenSetting = SetItemViewModel.GetItemView();
+            itemView = itemViewModel.GetItemView();
             // Save the iteminfo in the ItemInfoList
             this.ItemInfoList.Add(iteminfo);
             // Save the item view model in the ItemViewModelList
-            this.ItemViewModelList.Add(SetItemViewModel);
+            this.ItemViewModelList.Add(itemViewModel);
 
-            return ScreenSetting;
+            return itemView;
 
         }
 
@@ -308,29 +308,29 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
                 if ((SettingMode)item.Mode == SettingMode.High
                     && (LayoutType)item.Type.Type == LayoutType.Preview40)
                 {
-                    foreach (LargeLevel LargeList in item.Type.ListLargeLevel)
+                    foreach (LargeLevel largeLevelInfo in item.Type.ListLargeLevel)
                     {
                         // The ID's first two characters are dropped and the rest is read as hex,
                         // so "0x1A" gives 26. An ID shorter than two characters or with non-hex
                         // digits throws, and that escapes the constructor.
-                        uint largeLevel = Convert.ToUInt32(LargeList.LargeLevelID.Substring(2),16);
-                        foreach (MidLevel MidList in LargeList.MidLevelList)
+                        uint largeLevel = Convert.ToUInt32(largeLevelInfo.LargeLevelID.Substring(2),16);
+                        foreach (MidLevel midLevelInfo in largeLevelInfo.MidLevelList)
                         {
-                            uint midLevel = Convert.ToUInt32(MidList.MiddleLevelID.Substring(2),16);
-                            foreach (SmallLevel SmallList in MidList.SmallLevelList)
+                            uint midLevel = Convert.ToUInt32(midLevelInfo.MiddleLevelID.Substring(2),16);
+                            foreach (SmallLevel smallLevelInfo in midLevelInfo.SmallLevelList)
                             {
-                                uint smallLevel = Convert.ToUInt32(SmallList.SmallLevelID.Substring(2), 16);
+                                uint smallLevel = Convert.ToUInt32(smallLevelInfo.SmallLevelID.Substring(2), 16);
 
                                 // Only small levels under a High / Preview40 mode are flagged to
                                 // send the substitute request; every other item keeps whatever the
                                 // item data gave it.
-                                SmallList.SendAlternateRequest = SendAlternativeRequest.Send;
+                                smallLevelInfo.SendAlternateRequest = SendAlternativeRequest.Send;
 
                                 // The substitute request targets the middle level (TargetLevel 1)
                                 // made of this large and middle ID, and selects this one small
                                 // item. For IDs 0x01, 0x02 and 0x03 it targets large 1, middle 2
                                 // and selects small 3.
-                                SmallList.AlternateRequestData = new SettingRequestData()
+                                smallLevelInfo.AlternateRequestData = new SettingRequestData()
                                 {
                                   SettingMode = Datas.SystemConfigDomain.SettingMode.High,
                                   LayoutType = Datas.SystemConfigDomain.LayoutType.Preview40,
