@@ -443,13 +443,11 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
                 {
                     if (previewUi == null)
                     {
-                        var safeUi = _uiArrangementInfoSetting.WorkUiArrangementList.Where(c => c.PositionName.ToLower() == "work").FirstOrDefault();
-                        
-                        if (safeUi != null)
+                        if (ui != null)
                         {
                             // The preview tab is added with Order 2, and the name is written in
                             // the same casing that the lowercase comparison above matches.
-                            safeUi.UiTypeList.Add(new WorkUiTypeInfo { DomainExtenderName = "HostOutputPreviewDomainExtender", Order = 2 });
+                            ui.UiTypeList.Add(new WorkUiTypeInfo { DomainExtenderName = "HostOutputPreviewDomainExtender", Order = 2 });
                         }
                     }                                
                 }
