@@ -24,11 +24,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.View
         /// <param name="e">Key event arg</param>
         private void Combo_KeyDown(object sender, KeyEventArgs e)
         {
-            // The new ComboBox is thrown away at once; only the sender cast is used. The cast
-            // assumes the handler is attached only to ComboBox controls, as every use in the XAML
-            // is.
-            ComboBox combobox = new ComboBox();
-            combobox = (ComboBox)sender;
+            // The cast assumes the handler is attached only to ComboBox controls, as every use in
+            // the XAML is.
+            ComboBox combobox = (ComboBox)sender;
             // Space toggles the drop-down open and closed, so one key both opens and dismisses it;
             // other keys keep their default behaviour.
             if (e.Key == Key.Space)
