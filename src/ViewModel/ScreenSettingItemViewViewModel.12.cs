@@ -117,9 +117,9 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.ViewMo
 
                 case "PositionXCaption":
                     _screenSettingModel.LstValidationErrorCheck.Remove(property);
-                    var windowInfo = this._windowInfo.X;
+                    var windowX = this._windowInfo.X;
                     // A lower bound of 0 with no upper bound means any non-negative X is accepted.
-                    if (!_simpleValidator.Lv0ValidateRange(windowInfo.ToString(), 0, null))
+                    if (!_simpleValidator.Lv0ValidateRange(windowX.ToString(), 0, null))
                     {
                         _screenSettingModel.LstValidationErrorCheck.Add(property);
                         return _screenSettingModel.LocalizeDictionary.GetLocalizeValue("ErrorMessagePositiveInteger").Value;
