@@ -23,7 +23,7 @@ namespace Dradevio.Consoles.Domains.Extenders.ScreenSettingDomainExtender.Model
             {
                 try
                 {
-                    reader = new StreamReader(Path.Combine(_ApplicationRootPath, "ItemInfoList.xml"));
+                    reader = new StreamReader(filePath);
                     // Any read or deserialize failure is swallowed, leaving the empty ItemInfo
                     // created at construction.
                     _ItemInfo = (ItemInfo)serializer.Deserialize(reader);
